@@ -1,0 +1,13 @@
+namespace Ring.Contracts
+{
+    /// <summary>
+    /// Static mappings to event strings
+    /// </summary>
+    public sealed class Signals
+    {
+        /// <summary>
+        /// Read-only name of the signal that dismisses an active ding.
+        /// </summary>
+        public static string DismissDing { get; }
+    }
+}
