@@ -24,32 +24,29 @@ namespace Ring.Contracts
         /// Each property returns the key string for IConfigurationService.Set, Get and Delete, not
         /// the stored value.
         /// </summary>
-        public static extern string AppInstallationDate { get; }
-        public static extern string BackgroundTaskAuthorizedVersion { get; }
-        public static extern string DisableEchoCancellation { get; }
-        public static extern string EnableLinphoneLogs { get; }
-        public static extern string Environment { get; }
-        public static extern string LastPopupNotificationUrl { get; }
-        public static extern string LiveTileStatus { get; }
-        public static extern string MasqueradeAsIos { get; }
-        public static extern string Session { get; }
-        public static extern string SideBarInitialStateClosed { get; }
-        public static extern string SipServer { get; }
-        extern string IStringable.ToString();
+        public static string AppInstallationDate => ConfigurationKeysClass.AppInstallationDate;
+        public static string BackgroundTaskAuthorizedVersion => ConfigurationKeysClass.BackgroundTaskAuthorizedVersion;
+        public static string DisableEchoCancellation => ConfigurationKeysClass.DisableEchoCancellation;
+        public static string EnableLinphoneLogs => ConfigurationKeysClass.EnableLinphoneLogs;
+        public static string Environment => ConfigurationKeysClass.Environment;
+        public static string LastPopupNotificationUrl => ConfigurationKeysClass.LastPopupNotificationUrl;
+        public static string LiveTileStatus => ConfigurationKeysClass.LiveTileStatus;
+        public static string MasqueradeAsIos => ConfigurationKeysClass.MasqueradeAsIos;
+        public static string Session => ConfigurationKeysClass.Session;
+        public static string SideBarInitialStateClosed => ConfigurationKeysClass.SideBarInitialStateClosed;
+        public static string SipServer => ConfigurationKeysClass.SipServer;
     }
 
     [global::Windows.Foundation.Metadata.MarshalingBehavior(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.Threading(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.Version(16842985u)]
     [global::Windows.Foundation.Metadata.Activatable(typeof(IDingHandlingEventArgsFactory), 16842985u)]
-    public sealed class DingHandlingEventArgs : IDingHandlingEventArgsClass, IStringable
+    /// <summary>
+    /// Carries the ding and its SIP session to HandlingDing subscribers; the session may be
+    /// absent if the call is not yet connected.
+    /// </summary>
+    public sealed partial class DingHandlingEventArgs : IDingHandlingEventArgsClass, IStringable
     {
-        /// <summary>
-        /// Carries the ding and its SIP session to HandlingDing subscribers; the session may be
-        /// absent if the call is not yet connected.
-        /// </summary>
-        public extern DingHandlingEventArgs(global::Ring.Models.Ding ding, ISipSession sipSession);
-        extern string IStringable.ToString();
     }
 
     [global::Windows.Foundation.Metadata.Guid(3881079908u, 42713, 22078, 65, 73, 64, 72, 158, 248, 95, 245)]

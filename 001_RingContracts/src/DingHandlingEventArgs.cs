@@ -18,13 +18,17 @@ namespace Ring.Contracts
     [Threading(ThreadingModel.Both)]
     [Version(16842985u)]
     [Activatable(typeof(IDingHandlingEventArgsFactory), 16842985u)]
-    internal sealed partial class DingHandlingEventArgsClass : IDingHandlingEventArgsClass
+    public sealed partial class DingHandlingEventArgs : IDingHandlingEventArgsClass
     {
+        public Models.Ding Ding { get; }
+
+        public ISipSession SipSession { get; }
+
         /// <summary>
         /// Both values are stored as given; nothing here checks for null, so a ding without a SIP
         /// session passes through unchanged.
         /// </summary>
-        public DingHandlingEventArgsClass(Models.Ding ding, ISipSession sipSession)
+        public DingHandlingEventArgs(Models.Ding ding, ISipSession sipSession)
         {
             Ding = ding;
             SipSession = sipSession;

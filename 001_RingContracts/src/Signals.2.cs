@@ -8,6 +8,6 @@ namespace Ring.Contracts
         /// <summary>
         /// Read-only name of the signal that dismisses an active ding.
         /// </summary>
-        public static string DismissDing { get; }
+        public static string DismissDing => SignalsClass.DismissDing;
     }
 }

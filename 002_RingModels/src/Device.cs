@@ -1,7 +1,5 @@
 using System;
 using Windows.Storage.Streams;
-using Windows.Globalization;
-using Windows.Globalization.DateTimeFormatting;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using System.Runtime.InteropServices;
@@ -14,7 +12,7 @@ namespace Ring.Models
     [global::Windows.Foundation.Metadata.Threading(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.Version(16842984u)]
     [global::Windows.Foundation.Metadata.Activatable(16842984u)]
-    internal sealed class LinkedRingDeviceImpl : global::Ring.Models.IRingDevice, global::Ring.Models.ILinkedRingDeviceClass
+    public sealed class LinkedRingDevice : global::Ring.Models.IRingDevice, global::Ring.Models.ILinkedRingDeviceClass
     {
         /// <summary>
         /// Numeric identifier, kept apart from the string DeviceId; both are members of
@@ -32,7 +30,7 @@ namespace Ring.Models
         /// Needed for parameterless activation; every property starts at its default (0 or null)
         /// until set.
         /// </summary>
-        public LinkedRingDeviceImpl()
+        public LinkedRingDevice()
         {
         }
     }
@@ -42,8 +40,12 @@ namespace Ring.Models
     [global::Windows.Foundation.Metadata.Threading(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.Version(16842984u)]
     [global::Windows.Foundation.Metadata.Activatable(16842984u)]
-    internal sealed class RingDeviceImpl : global::Ring.Models.IRingDevice, global::Ring.Models.IRingDeviceClass
+    public sealed partial class RingDevice : global::Ring.Models.IRingDevice, global::Ring.Models.IRingDeviceClass
     {
+        public bool IsOwner { get; set; }
+
+        public global::Ring.Models.Profile Owner { get; set; }
+
         public long Id { get; set; }
 
         public string DeviceId { get; set; }
@@ -56,7 +58,7 @@ namespace Ring.Models
         /// Parameterless activation target; every property starts at 0 or null, so callers must
         /// fill in Id, DeviceId, Description and Kind.
         /// </summary>
-        public RingDeviceImpl()
+        public RingDevice()
         {
         }
     }
@@ -66,14 +68,8 @@ namespace Ring.Models
     [global::Windows.Foundation.Metadata.Threading(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.Version(16842984u)]
     [global::Windows.Foundation.Metadata.Activatable(16842984u)]
-    public sealed class RingDevice : global::Ring.Models.IRingDevice, global::Ring.Models.IRingDeviceClass, global::Windows.Foundation.IStringable
+    public sealed partial class RingDevice : global::Ring.Models.IRingDevice, global::Ring.Models.IRingDeviceClass, global::Windows.Foundation.IStringable
     {
-        /// <summary>
-        /// Public projection; calls are forwarded to RingDeviceImpl by the runtime.
-        /// </summary>
-        public extern RingDevice();
-
-        extern string global::Windows.Foundation.IStringable.ToString();
     }
 
     // Ring.Models.RingPlusLinkedDeviceImpl
@@ -82,8 +78,12 @@ namespace Ring.Models
     [global::Windows.Foundation.Metadata.Version(16842984u)]
     [global::Windows.Foundation.Metadata.Static(typeof(global::Ring.Models.IRingPlusLinkedDeviceStatic), 16842984u)]
     [global::Windows.Foundation.Metadata.Activatable(typeof(global::Ring.Models.IRingPlusLinkedDeviceFactory), 16842984u)]
-    internal sealed partial class RingPlusLinkedDeviceImpl : global::Ring.Models.IRingPlusLinkedDevice, global::Ring.Models.IRingDevice, global::Ring.Models.IRingPlusLinkedDeviceClass
+    public sealed partial class RingPlusLinkedDevice : global::Ring.Models.IRingPlusLinkedDevice, global::Ring.Models.IRingDevice, global::Ring.Models.IRingPlusLinkedDeviceClass
     {
+        public bool IsOwner { get; set; }
+
+        public string OwnerEmail { get; set; }
+
         /// <summary>
         /// Identifier of the partner this device is linked with; it stays 0 until assigned, and
         /// FromRingDevice never sets it.
@@ -107,7 +107,7 @@ namespace Ring.Models
         /// The device argument is ignored here and no fields are copied; use FromRingDevice to get
         /// a populated copy.
         /// </summary>
-        public RingPlusLinkedDeviceImpl([In] global::Ring.Models.RingDeviceImpl device)
+        public RingPlusLinkedDevice([In] global::Ring.Models.RingDevice device)
         {
         }
 
@@ -115,9 +115,9 @@ namespace Ring.Models
         /// Copies identity, ownership and owner email from a device into a new linked view, leaving
         /// PartnerId and IsLinked at their defaults.
         /// </summary>
-        public static global::Ring.Models.RingPlusLinkedDeviceImpl FromRingDevice([In] global::Ring.Models.RingDeviceImpl device)
+        public static global::Ring.Models.RingPlusLinkedDevice FromRingDevice([In] global::Ring.Models.RingDevice device)
         {
-            var linked = new RingPlusLinkedDeviceImpl(device);
+            var linked = new RingPlusLinkedDevice(device);
             // Plain field-by-field copy; the new object holds no reference back to the source
             // device.
             linked.Id = device.Id;
@@ -138,21 +138,8 @@ namespace Ring.Models
     [global::Windows.Foundation.Metadata.Version(16842984u)]
     [global::Windows.Foundation.Metadata.Static(typeof(global::Ring.Models.IRingPlusLinkedDeviceStatic), 16842984u)]
     [global::Windows.Foundation.Metadata.Activatable(typeof(global::Ring.Models.IRingPlusLinkedDeviceFactory), 16842984u)]
-    public sealed class RingPlusLinkedDevice : global::Ring.Models.IRingPlusLinkedDevice, global::Ring.Models.IRingDevice, global::Ring.Models.IRingPlusLinkedDeviceClass, global::Windows.Foundation.IStringable
+    public sealed partial class RingPlusLinkedDevice : global::Ring.Models.IRingPlusLinkedDevice, global::Ring.Models.IRingDevice, global::Ring.Models.IRingPlusLinkedDeviceClass, global::Windows.Foundation.IStringable
     {
-        /// <summary>
-        /// Public constructor that reaches IRingPlusLinkedDeviceFactory; it yields an object whose
-        /// fields are not copied from the device.
-        /// </summary>
-        public extern RingPlusLinkedDevice([In] global::Ring.Models.RingDevice device);
-
-        /// <summary>
-        /// Static entry point routed through IRingPlusLinkedDeviceStatic; this is the one that
-        /// copies the device's fields.
-        /// </summary>
-        public static extern global::Ring.Models.RingPlusLinkedDevice FromRingDevice([In] global::Ring.Models.RingDevice device);
-
-        extern string global::Windows.Foundation.IStringable.ToString();
     }
 
     // Ring.Models.IRingPlusLinkedDeviceFactory

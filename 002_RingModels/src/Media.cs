@@ -1,7 +1,5 @@
 using System;
 using Windows.Storage.Streams;
-using Windows.Globalization;
-using Windows.Globalization.DateTimeFormatting;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using System.Runtime.InteropServices;
@@ -15,19 +13,23 @@ namespace Ring.Models
     [global::Windows.Foundation.Metadata.Version(16842984u)]
     [global::Windows.Foundation.Metadata.Activatable(16842984u)]
     [global::Windows.Foundation.Metadata.Activatable(typeof(global::Ring.Models.IMediaFactory), 16842984u)]
-    internal sealed partial class MediaImpl : global::Ring.Models.IMediaClass
+    public sealed partial class Media : global::Ring.Models.IMediaClass
     {
+        public string ContentType { get; set; }
+
+        public IRandomAccessStream Stream { get; set; }
+
         /// <summary>
         /// Parameterless activation leaves ContentType and Stream unset (null).
         /// </summary>
-        public MediaImpl()
+        public Media()
         {
         }
         /// <summary>
         /// Target of IMediaFactory. The stream reference is stored as given, with no copy or
         /// rewind, so the caller's stream position and lifetime carry over.
         /// </summary>
-        public MediaImpl([In] string contentType, [In] IRandomAccessStream stream)
+        public Media([In] string contentType, [In] IRandomAccessStream stream)
         {
             ContentType = contentType;
             Stream = stream;
@@ -40,20 +42,8 @@ namespace Ring.Models
     [global::Windows.Foundation.Metadata.Version(16842984u)]
     [global::Windows.Foundation.Metadata.Activatable(16842984u)]
     [global::Windows.Foundation.Metadata.Activatable(typeof(global::Ring.Models.IMediaFactory), 16842984u)]
-    public sealed class Media : global::Ring.Models.IMediaClass, global::Windows.Foundation.IStringable
+    public sealed partial class Media : global::Ring.Models.IMediaClass, global::Windows.Foundation.IStringable
     {
-        /// <summary>
-        /// Public projection of the parameterless path; it forwards to MediaImpl.
-        /// </summary>
-        public extern Media();
-
-        /// <summary>
-        /// Public projection reached through IMediaFactory; neither argument is checked, so nulls
-        /// are stored unchanged.
-        /// </summary>
-        public extern Media([In] string contentType, [In] IRandomAccessStream stream);
-
-        extern string global::Windows.Foundation.IStringable.ToString();
     }
 
     // Ring.Models.IMediaFactory

@@ -1,7 +1,5 @@
 using System;
 using Windows.Storage.Streams;
-using Windows.Globalization;
-using Windows.Globalization.DateTimeFormatting;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using System.Numerics;
@@ -13,7 +11,7 @@ namespace Ring.Models
     [global::Windows.Foundation.Metadata.Threading(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.Version(16842984u)]
     [global::Windows.Foundation.Metadata.Activatable(16842984u)]
-    internal sealed class RingPlusPartnerImpl : global::Ring.Models.IRingPlusPartner, global::Ring.Models.IRingPlusPartnerClass
+    public sealed class RingPlusPartner : global::Ring.Models.IRingPlusPartner, global::Ring.Models.IRingPlusPartnerClass
     {
         /// <summary>
         /// Numeric partner identifier; it defaults to 0 when the object comes from the
@@ -41,7 +39,7 @@ namespace Ring.Models
         /// <summary>
         /// Parameterless activation target, the only way to create this type.
         /// </summary>
-        public RingPlusPartnerImpl()
+        public RingPlusPartner()
         {
         }
     }

@@ -1,7 +1,5 @@
 using System;
 using Windows.Storage.Streams;
-using Windows.Globalization;
-using Windows.Globalization.DateTimeFormatting;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using System.Runtime.InteropServices;
@@ -15,13 +13,21 @@ namespace Ring.Models
     [global::Windows.Foundation.Metadata.Version(16842984u)]
     [global::Windows.Foundation.Metadata.Activatable(16842984u)]
     [global::Windows.Foundation.Metadata.Activatable(typeof(global::Ring.Models.IStatisticsFactory), 16842984u)]
-    internal sealed partial class StatisticsImpl : global::Ring.Models.IStatisticsClass
+    public sealed partial class Statistics : global::Ring.Models.IStatisticsClass
     {
+        public global::Ring.Models.Ding Ding { get; set; }
+
+        public global::Ring.Models.IBandwidthClass AverageBandwidth { get; set; }
+
+        public global::Ring.Models.IBandwidthClass MinimumBandwidth { get; set; }
+
+        public global::Ring.Models.IBandwidthClass MaximumBandwidth { get; set; }
+
         /// <summary>
         /// All three bandwidth figures get their own empty instance, so readers never see null and
         /// no two figures share one object.
         /// </summary>
-        public StatisticsImpl()
+        public Statistics()
         {
             this.AverageBandwidth = new BandwidthImpl();
             this.MinimumBandwidth = new BandwidthImpl();
@@ -31,7 +37,7 @@ namespace Ring.Models
         /// Chains to the parameterless constructor first so the bandwidth instances exist before
         /// Ding is attached.
         /// </summary>
-        public StatisticsImpl([In] global::Ring.Models.DingImpl ding) : this()
+        public Statistics([In] global::Ring.Models.Ding ding) : this()
         {
             // Keeps a reference to the given ding rather than a copy; a null ding is stored as
             // null.
@@ -45,20 +51,8 @@ namespace Ring.Models
     [global::Windows.Foundation.Metadata.Version(16842984u)]
     [global::Windows.Foundation.Metadata.Activatable(16842984u)]
     [global::Windows.Foundation.Metadata.Activatable(typeof(global::Ring.Models.IStatisticsFactory), 16842984u)]
-    public sealed class Statistics : global::Ring.Models.IStatisticsClass, global::Windows.Foundation.IStringable
+    public sealed partial class Statistics : global::Ring.Models.IStatisticsClass, global::Windows.Foundation.IStringable
     {
-        /// <summary>
-        /// Public projection; Ding is left unset while the bandwidth objects are still created.
-        /// </summary>
-        public extern Statistics();
-
-        /// <summary>
-        /// Reached through IStatisticsFactory; it forwards to the StatisticsImpl constructor that
-        /// takes a ding.
-        /// </summary>
-        public extern Statistics([In] global::Ring.Models.Ding ding);
-
-        extern string global::Windows.Foundation.IStringable.ToString();
     }
 
     // Ring.Models.BandwidthImpl

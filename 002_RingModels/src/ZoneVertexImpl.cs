@@ -1,7 +1,5 @@
 using System;
 using Windows.Storage.Streams;
-using Windows.Globalization;
-using Windows.Globalization.DateTimeFormatting;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using System.Numerics;

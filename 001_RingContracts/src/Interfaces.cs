@@ -1,0 +1,6 @@
+namespace Ring.Contracts
+{
+    public interface IConfigurationKeysClass { }
+
+    public interface IDingHandlingEventArgsClass { }
+}
