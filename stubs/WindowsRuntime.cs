@@ -1,5 +1,8 @@
 // Stand-in for the Windows Runtime, the host of this program: the metadata attributes, the
-// Windows.Foundation types, and empty types for what the code only names in signatures.
+// Windows.Foundation types, and the background task, notification, tile and settings types that the
+// code calls. Types that the code only names in signatures are empty.
+using System.Runtime.CompilerServices;
+using Windows.Foundation;
 
 namespace Windows.Foundation.Metadata
 {
@@ -90,6 +93,95 @@ namespace Windows.Foundation.Collections
     public interface IIterable<T> { }
 }
 
+namespace System
+{
+    public static class WindowsRuntimeSystemExtensions
+    {
+        public static IAsyncAction AsAsyncAction(this Task source) => new TaskAction(source);
+
+        public static TaskAwaiter GetAwaiter(this IAsyncAction source) => ((TaskAction)source).Task.GetAwaiter();
+
+        private sealed record TaskAction(Task Task) : IAsyncAction;
+    }
+}
+
+namespace Windows.ApplicationModel.Background
+{
+    public interface IBackgroundTask
+    {
+        void Run(IBackgroundTaskInstance taskInstance);
+    }
+
+    public interface IBackgroundTaskInstance
+    {
+        object TriggerDetails { get; }
+        BackgroundTaskDeferral GetDeferral();
+    }
+
+    /// <summary>
+    /// The host waits on Completion until the task calls Complete.
+    /// </summary>
+    public sealed class BackgroundTaskDeferral
+    {
+        private readonly TaskCompletionSource _completion = new TaskCompletionSource();
+
+        public Task Completion => _completion.Task;
+
+        public void Complete() => _completion.TrySetResult();
+    }
+}
+
+namespace Windows.UI.Notifications
+{
+    public sealed class ToastNotification { }
+
+    public sealed class ToastNotificationActionTriggerDetail
+    {
+        public ToastNotificationActionTriggerDetail(string argument) => Argument = argument;
+
+        public string Argument { get; }
+    }
+
+    public static class TileUpdateManager
+    {
+        private static readonly TileUpdater ApplicationTile = new TileUpdater();
+
+        public static TileUpdater CreateTileUpdaterForApplication() => ApplicationTile;
+    }
+
+    /// <summary>
+    /// Keeps the application tile's state in memory, where the host can read it.
+    /// </summary>
+    public sealed class TileUpdater
+    {
+        public bool NotificationQueueEnabled { get; private set; }
+
+        public bool Cleared { get; private set; }
+
+        public void EnableNotificationQueue(bool enable) => NotificationQueueEnabled = enable;
+
+        public void Clear() => Cleared = true;
+    }
+}
+
+namespace Windows.Storage
+{
+    public sealed class ApplicationData
+    {
+        public static ApplicationData Current { get; } = new ApplicationData();
+
+        public ApplicationDataContainer LocalSettings { get; } = new ApplicationDataContainer();
+    }
+
+    /// <summary>
+    /// Settings are kept in memory for the life of the process.
+    /// </summary>
+    public sealed class ApplicationDataContainer
+    {
+        public IDictionary<string, object> Values { get; } = new Dictionary<string, object>();
+    }
+}
+
 namespace Windows.Storage.Streams
 {
     public interface IRandomAccessStream { }
@@ -98,16 +190,6 @@ namespace Windows.Storage.Streams
 namespace Windows.Networking.PushNotifications
 {
     public sealed class PushNotificationChannel { }
-}
-
-namespace Windows.UI.Notifications
-{
-    public sealed class ToastNotification { }
-}
-
-namespace Windows.ApplicationModel.Background
-{
-    public interface IBackgroundTask { }
 }
 
 namespace Windows.UI

@@ -60,15 +60,15 @@ namespace Ring.Tasks
 
             var kernel = config.BuildReadonlyKernel();
 
-            global::Microsoft.Practices.ServiceLocation.ServiceLocator.SetLocatorProvider(() => new global::Ring.Services.Ioc.NinjectServiceLocator(kernel));
+            global::CommonServiceLocator.ServiceLocator.SetLocatorProvider(() => new global::Ring.Services.Ioc.NinjectServiceLocator(kernel));
         }
         public TService Service<TService>()
         {
-            if (!global::Microsoft.Practices.ServiceLocation.ServiceLocator.IsLocationProviderSet)
+            if (!global::CommonServiceLocator.ServiceLocator.IsLocationProviderSet)
             {
                 CreateKernel();
             }
-            return global::Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<TService>();
+            return global::CommonServiceLocator.ServiceLocator.Current.GetInstance<TService>();
         }
     }
 }

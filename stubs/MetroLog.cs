@@ -1,0 +1,27 @@
+// Stand-in for MetroLog, which no registry here serves: a logger writes each line to the console.
+namespace MetroLog
+{
+    public interface ILogger
+    {
+        void Info(string message);
+    }
+
+    public static class LogManagerFactory
+    {
+        public static LogManager DefaultLogManager { get; } = new LogManager();
+    }
+
+    public sealed class LogManager
+    {
+        public ILogger GetLogger<T>() => new ConsoleLogger(typeof(T).Name);
+
+        private sealed class ConsoleLogger : ILogger
+        {
+            private readonly string _name;
+
+            public ConsoleLogger(string name) => _name = name;
+
+            public void Info(string message) => Console.WriteLine($"INFO|{_name}|{message}");
+        }
+    }
+}
