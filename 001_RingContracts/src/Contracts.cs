@@ -37,14 +37,14 @@ namespace Ring.Contracts
         public static string SipServer => ConfigurationKeysClass.SipServer;
     }
 
-    [global::Windows.Foundation.Metadata.MarshalingBehavior(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
-    [global::Windows.Foundation.Metadata.Threading(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
-    [global::Windows.Foundation.Metadata.Version(16842985u)]
-    [global::Windows.Foundation.Metadata.Activatable(typeof(IDingHandlingEventArgsFactory), 16842985u)]
     /// <summary>
     /// Carries the ding and its SIP session to HandlingDing subscribers; the session may be
     /// absent if the call is not yet connected.
     /// </summary>
+    [global::Windows.Foundation.Metadata.MarshalingBehavior(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
+    [global::Windows.Foundation.Metadata.Threading(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
+    [global::Windows.Foundation.Metadata.Version(16842985u)]
+    [global::Windows.Foundation.Metadata.Activatable(typeof(IDingHandlingEventArgsFactory), 16842985u)]
     public sealed partial class DingHandlingEventArgs : IDingHandlingEventArgsClass, IStringable
     {
     }
