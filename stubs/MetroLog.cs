@@ -4,6 +4,8 @@ namespace MetroLog
     public interface ILogger
     {
         void Info(string message);
+
+        void Error(string message, Exception ex = null);
     }
 
     public static class LogManagerFactory
@@ -22,6 +24,8 @@ namespace MetroLog
             public ConsoleLogger(string name) => _name = name;
 
             public void Info(string message) => Console.WriteLine($"INFO|{_name}|{message}");
+
+            public void Error(string message, Exception ex = null) => Console.WriteLine($"ERROR|{_name}|{message}|{ex?.Message}");
         }
     }
 }

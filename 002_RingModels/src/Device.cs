@@ -125,9 +125,8 @@ namespace Ring.Models
             linked.Description = device.Description;
             linked.Kind = device.Kind;
             linked.IsOwner = device.IsOwner;
-            // Dereferences device.Owner, so a device whose Owner is null makes this call throw
-            // instead of returning.
-            linked.OwnerEmail = device.Owner.Email;
+            // A device with no Owner gives no OwnerEmail.
+            linked.OwnerEmail = device.Owner?.Email;
             return linked;
         }
     }

@@ -44,8 +44,18 @@ namespace Ring.Tasks
 
             var liveTile = service.Service<global::Ring.Contracts.ILiveTileService>();
             var deferral = taskInstance.GetDeferral();
-            await liveTile.SetLiveTile();
-            deferral.Complete();
+            try
+            {
+                await liveTile.SetLiveTile();
+            }
+            catch (global::System.Exception ex)
+            {
+                _log.Error("TileUpdatePoller failed", ex);
+            }
+            finally
+            {
+                deferral.Complete();
+            }
         }
     }
 }

@@ -52,6 +52,7 @@ namespace Ring.Tests
             Assert.Equal((7L, "dev-7", "Front door", "doorbell", true, "owner@example.com"), (linked.Id, linked.DeviceId, linked.Description, linked.Kind, linked.IsOwner, linked.OwnerEmail));
             Assert.Equal((0L, false), (linked.PartnerId, linked.IsLinked));
             Assert.Equal((0L, null, null, null, false, null), (constructed.Id, constructed.DeviceId, constructed.Description, constructed.Kind, constructed.IsOwner, constructed.OwnerEmail));
+            Assert.Null(RingPlusLinkedDevice.FromRingDevice(new RingDevice { Id = 8, DeviceId = "dev-8", Description = "Shared", Kind = "doorbell" }).OwnerEmail);
         }
 
         [Fact]

@@ -4,6 +4,7 @@ using Ring.Contracts;
 using Ring.Example;
 using Ring.Services;
 using Ring.Services.Ioc;
+using Windows.Foundation;
 using Windows.Storage;
 using Windows.UI.Notifications;
 
@@ -19,6 +20,18 @@ namespace Ring.Tests
             var locator = new NinjectServiceLocator(new KernelConfiguration(new RingServiceBindings()).BuildReadonlyKernel());
             ServiceLocator.SetLocatorProvider(() => locator);
             return locator;
+        }
+
+        private sealed class UnreachableTileBindings : NinjectModule
+        {
+            public override void Load() => Bind<ILiveTileService>().To<UnreachableTile>();
+        }
+
+        private sealed class UnreachableTile : ILiveTileService
+        {
+            public IAsyncAction ClearItems() => throw new NotSupportedException();
+
+            public IAsyncAction SetLiveTile() => Task.FromException(new HttpRequestException("The network is unreachable.")).AsAsyncAction();
         }
 
         [Fact]
@@ -49,6 +62,17 @@ namespace Ring.Tests
             BackgroundTaskHost.Run("TileUpdateBackgroundTask", null);
             Assert.False(tile.NotificationQueueEnabled);
             Assert.True(tile.Cleared);
+        }
+
+        [Fact]
+        public async Task TileTaskCompletesItsDeferralWhenTheTileUpdateFails()
+        {
+            var kernel = new KernelConfiguration(new UnreachableTileBindings()).BuildReadonlyKernel();
+            ServiceLocator.SetLocatorProvider(() => new NinjectServiceLocator(kernel));
+
+            var deferral = await Task.Run(() => BackgroundTaskHost.Run("TileUpdateBackgroundTask", null)).WaitAsync(TimeSpan.FromSeconds(10));
+
+            Assert.True(deferral.Completion.IsCompletedSuccessfully);
         }
 
         [Fact]
