@@ -7,7 +7,6 @@ using System.Numerics;
 
 namespace Ring.Models
 {
-    // Ring.Models.LinkedRingDeviceImpl
     [global::Windows.Foundation.Metadata.MarshalingBehavior(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.Threading(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.Version(16842984u)]
@@ -35,7 +34,6 @@ namespace Ring.Models
         }
     }
 
-    // Ring.Models.RingDeviceImpl
     [global::Windows.Foundation.Metadata.MarshalingBehavior(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.Threading(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.Version(16842984u)]
@@ -72,7 +70,6 @@ namespace Ring.Models
     {
     }
 
-    // Ring.Models.RingPlusLinkedDeviceImpl
     [global::Windows.Foundation.Metadata.MarshalingBehavior(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.Threading(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.Version(16842984u)]

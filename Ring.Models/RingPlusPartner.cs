@@ -6,7 +6,6 @@ using System.Numerics;
 
 namespace Ring.Models
 {
-    // Ring.Models.RingPlusPartnerImpl
     [global::Windows.Foundation.Metadata.MarshalingBehavior(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.Threading(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.Version(16842984u)]

@@ -7,7 +7,6 @@ using System.Numerics;
 
 namespace Ring.Models
 {
-    // Ring.Models.StatisticsImpl
     [global::Windows.Foundation.Metadata.MarshalingBehavior(global::Windows.Foundation.Metadata.MarshalingType.Agile)]
     [global::Windows.Foundation.Metadata.Threading(global::Windows.Foundation.Metadata.ThreadingModel.Both)]
     [global::Windows.Foundation.Metadata.Version(16842984u)]
@@ -63,7 +62,7 @@ namespace Ring.Models
     internal sealed class BandwidthImpl : global::Ring.Models.IBandwidthClass
     {
         /// <summary>
-        /// Empty constructor; StatisticsImpl creates three of these up front.
+        /// Empty constructor; Statistics creates three of these up front.
         /// </summary>
         public BandwidthImpl()
         {
